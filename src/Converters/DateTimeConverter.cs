@@ -1,0 +1,62 @@
+using CsvHelper;
+using CsvHelper.Configuration;
+using CsvHelper.TypeConversion;
+using System.Globalization;
+using System.Text.RegularExpressions;
+
+
+namespace DrugInventoryProtos.Converters
+{
+    public class DefaultDateTimeConverter : CsvHelper.TypeConversion.DateTimeConverter
+    {
+        private readonly string[] formats = [
+                "M/d/yyyy h:mm tt", // 9/4/2025 12:21 AM
+                "M/d/yyyy" // 9/4/2025
+            ];
+        public override object? ConvertFromString(string? text, IReaderRow row, MemberMapData memberMapData)
+        {
+            var res = DateTime.MinValue;
+            _ = DateTime.TryParseExact(text, formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out res);
+            return res;
+        }
+    }
+
+    public class DefaultDecimalConverter : CsvHelper.TypeConversion.DecimalConverter
+    {
+        public override object ConvertFromString(string text, IReaderRow row, MemberMapData memberMapData)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+            {
+                return -1.0m;
+            }
+
+            var match = Regex.Matches(text, @"[-+]?\d*\.?\d+");
+            if (match.Count > 0)
+            {
+                var raw = match[^1].Value;
+                if (decimal.TryParse(raw, NumberStyles.Any, CultureInfo.InvariantCulture, out var value))
+                    return Math.Round(value, 2);
+            }
+
+            return -1.0m;
+        }
+
+        public static decimal ConvertFromString(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+            {
+                return -1.0m;
+            }
+
+            var match = Regex.Matches(text, @"[-+]?\d*\.?\d+");
+            if (match.Count > 0)
+            {
+                var raw = match[^1].Value;
+                if (decimal.TryParse(raw, NumberStyles.Any, CultureInfo.InvariantCulture, out var value))
+                    return Math.Round(value, 2);
+            }
+
+            return -1.0m;
+        }
+    }
+}
