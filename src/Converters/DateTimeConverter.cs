@@ -25,20 +25,7 @@ namespace DrugInventoryProtos.Converters
     {
         public override object ConvertFromString(string text, IReaderRow row, MemberMapData memberMapData)
         {
-            if (string.IsNullOrWhiteSpace(text))
-            {
-                return -1.0m;
-            }
-
-            var match = Regex.Matches(text, @"[-+]?\d*\.?\d+");
-            if (match.Count > 0)
-            {
-                var raw = match[^1].Value;
-                if (decimal.TryParse(raw, NumberStyles.Any, CultureInfo.InvariantCulture, out var value))
-                    return Math.Round(value, 2);
-            }
-
-            return -1.0m;
+            return ConvertFromString(text);
         }
 
         public static decimal ConvertFromString(string text)
