@@ -47,6 +47,11 @@ namespace DrugInventoryProtos.Services
                 Date = DateTime.Parse(invoice.Date)
             };
 
+            foreach (var drug in invoice.DrugList)
+            {
+                modelInvoice.DrugList.Add(drug.Ndc, Tuple.Create(drug.Wholesaler, 0, 0m, false));
+            }
+
             foreach (var sub in invoice.SubList)
             {
                 modelInvoice.Substitutions.Add(sub.OrderedItem, []);

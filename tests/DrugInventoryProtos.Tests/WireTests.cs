@@ -80,6 +80,7 @@ namespace DrugInventoryProtos.Tests
 
             var back = InvoiceGrpcConverter.ToModel(Grpc.Invoice.Parser.ParseFrom(message.ToByteArray()));
             Assert.Equal(invoice.Date, back.Date);
+            Assert.Equal(["Cardinal", "Smith"], invoice.DrugList.Keys.Select(ndc => back.DrugList[ndc].Item1));
             Assert.Equal(invoice.Substitutions, back.Substitutions);
         }
     }
