@@ -35,7 +35,7 @@ namespace DrugInventoryProtos.Converters
                 return -1.0m;
             }
 
-            var match = Regex.Matches(text, @"[-+]?\d*\.?\d+");
+            var match = Regex.Matches(text.Replace(",", ""), @"[-+]?\d*\.?\d+");
             if (match.Count > 0)
             {
                 var raw = match[^1].Value;

@@ -32,6 +32,7 @@ namespace DrugInventoryProtos.Tests
         public void TextBecomesDecimal()
         {
             Assert.Equal(12.35m, DefaultDecimalConverter.ConvertFromString("Total: $12.349"));
+            Assert.Equal(1234.56m, DefaultDecimalConverter.ConvertFromString("$1,234.56"));
             Assert.Equal(12.34m, StringToDecimal.ToDecimal("12.34"));
         }
 
