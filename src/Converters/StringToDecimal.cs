@@ -4,9 +4,9 @@ namespace DrugInventoryProtos.Converters
 {
     public static class StringToDecimal
     {
-        public static decimal ToDecimal(string datetime)
+        public static decimal ToDecimal(string text)
         {
-            return decimal.TryParse(datetime, NumberStyles.Number, CultureInfo.InvariantCulture, out var result)
+            return decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out var result)
                 ? result
                 : default;
         }
