@@ -15,8 +15,7 @@ namespace DrugInventoryProtos.Converters
             ];
         public override object? ConvertFromString(string? text, IReaderRow row, MemberMapData memberMapData)
         {
-            var res = DateTime.MinValue;
-            _ = DateTime.TryParseExact(text, formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out res);
+            _ = DateTime.TryParseExact(text, formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out var res);
             return res;
         }
     }
@@ -35,10 +34,10 @@ namespace DrugInventoryProtos.Converters
                 return -1.0m;
             }
 
-            var match = Regex.Matches(text.Replace(",", ""), @"[-+]?\d*\.?\d+");
-            if (match.Count > 0)
+            var matches = Regex.Matches(text.Replace(",", ""), @"[-+]?\d*\.?\d+");
+            if (matches.Count > 0)
             {
-                var raw = match[^1].Value;
+                var raw = matches[^1].Value;
                 if (decimal.TryParse(raw, NumberStyles.Any, CultureInfo.InvariantCulture, out var value))
                     return Math.Round(value, 2);
             }
